@@ -1,0 +1,9 @@
+namespace Allabex.Core.Configuration
+{
+    public enum StylingFormat
+    {
+        Blue,
+        Black,
+        Silver
+    }
+}
